@@ -342,6 +342,7 @@ namespace WeltaTo.Views
             this.Controls.Add(this.lblProjectRDK);
             this.Controls.Add(this.btnClose);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.MinimumSize = new System.Drawing.Size(450, 340);
             this.Name = "MainView";
             this.Load += new System.EventHandler(this.MainView_Load_1);

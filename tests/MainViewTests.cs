@@ -136,6 +136,31 @@ namespace WeltaTo.Tests
         }
 
         [Fact]
+        public void Ctrl_L_shows_the_log_one_entry_a_line()
+        {
+            NethookMain.LOG = new List<string> { "first", "second" };
+            var view = Open();
+            var onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                onKeyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.L) });
+                Assert.Equal("", output.ToString());
+                onKeyDown.Invoke(view, new object[] { new KeyEventArgs(Keys.Control | Keys.L) });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            var nl = Environment.NewLine;
+            Assert.Equal("AltaVo log" + nl + "AltaVo for Mastercam log:\nfirst\nsecond" + nl, output.ToString());
+            // Without KeyPreview the form's KeyDown never gets a key that a focused control takes.
+            Assert.True(view.KeyPreview);
+        }
+
+        [Fact]
         public void Select_takes_the_chosen_file_and_cancel_keeps_it()
         {
             string chosen = Path.GetTempFileName();
