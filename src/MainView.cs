@@ -214,6 +214,8 @@ namespace WeltaTo.Views
             chkAutoSplit.Checked = NethookMain.SPLIT_PROJTOOLS;
             chkSplitProg.Checked = NethookMain.SPLIT_PROJPROGRAMS;
             cmbUpdateLevel.SelectedIndex = NethookMain.UPDATE_LEVEL;
+            this.radNCI.PerformClick();
+            this.radUnitsAuto.PerformClick();
         }
 
         private void btnSelectRDK_Click(object sender, EventArgs e)

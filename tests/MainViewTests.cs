@@ -17,6 +17,19 @@ namespace WeltaTo.Tests
     public class MainViewTests : IDisposable
     {
         static readonly FieldInfo[] Settings = typeof(NethookMain).GetFields(BindingFlags.Public | BindingFlags.Static);
+        static readonly string Derived = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Mastercam.rdk");
+        // Each check box with the setting it shows.
+        static readonly Dictionary<string, Func<bool>> Boxes = new Dictionary<string, Func<bool>>
+        {
+            { "chkMcamTemplate", () => NethookMain.USE_MASTERCAM_TEMPLATE },
+            { "chkAutoSave", () => NethookMain.AUTOSAVE_ON_CLOSE },
+            { "chkShowWindows", () => !NethookMain.WINDOWS_HIDE },
+            { "chkLoadPart", () => NethookMain.LOAD_PART },
+            { "chkCreateCutters", () => NethookMain.LOAD_CUTTERS },
+            { "chkInvertToolZ", () => NethookMain.INVERT_TOOLZ },
+            { "chkAutoSplit", () => NethookMain.SPLIT_PROJTOOLS },
+            { "chkSplitProg", () => NethookMain.SPLIT_PROJPROGRAMS },
+        };
         readonly object[] saved = Settings.Select(f => f.GetValue(null)).ToArray();
 
         public void Dispose()
@@ -92,8 +105,7 @@ namespace WeltaTo.Tests
             Assert.Equal(!nci, Find<RadioButton>(view, "radNC").Checked);
             Assert.True(Find<RadioButton>(view, unitsButton).Checked);
             Assert.Equal(level, Find<ComboBox>(view, "cmbUpdateLevel").SelectedIndex);
-            string derived = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Mastercam.rdk");
-            Assert.Equal(chosenAndInstalled ? "/tmp/chosen.rdk" : derived, Find<Label>(view, "lblProjectRDK").Text);
+            Assert.Equal(chosenAndInstalled ? "/tmp/chosen.rdk" : Derived, Find<Label>(view, "lblProjectRDK").Text);
             Assert.Equal(chosenAndInstalled, Find<Label>(view, "lblRoboDKinstall").Text == "");
         }
 
@@ -101,18 +113,7 @@ namespace WeltaTo.Tests
         public void Changing_a_control_writes_its_setting()
         {
             var view = Open();
-            var boxes = new Dictionary<string, Func<bool>>
-            {
-                { "chkMcamTemplate", () => NethookMain.USE_MASTERCAM_TEMPLATE },
-                { "chkAutoSave", () => NethookMain.AUTOSAVE_ON_CLOSE },
-                { "chkShowWindows", () => !NethookMain.WINDOWS_HIDE },
-                { "chkLoadPart", () => NethookMain.LOAD_PART },
-                { "chkCreateCutters", () => NethookMain.LOAD_CUTTERS },
-                { "chkInvertToolZ", () => NethookMain.INVERT_TOOLZ },
-                { "chkAutoSplit", () => NethookMain.SPLIT_PROJTOOLS },
-                { "chkSplitProg", () => NethookMain.SPLIT_PROJPROGRAMS },
-            };
-            foreach (var box in boxes)
+            foreach (var box in Boxes)
             {
                 var check = Find<CheckBox>(view, box.Key);
                 check.Checked = !check.Checked;
@@ -133,6 +134,36 @@ namespace WeltaTo.Tests
             Assert.Equal(1, NethookMain.FORCE_UNITS);
             Find<RadioButton>(view, "radUnitsAuto").PerformClick();
             Assert.Equal(-1, NethookMain.FORCE_UNITS);
+        }
+
+        [Fact]
+        public void Default_resets_every_setting_and_shows_it()
+        {
+            NethookMain.USE_NCI = false;
+            NethookMain.FORCE_UNITS = 0;
+            NethookMain.UPDATE_LEVEL = 3;
+            NethookMain.PROJECT_FILE_NAME = "/tmp/chosen.rdk";
+            var view = Open();
+            foreach (var name in Boxes.Keys)
+            {
+                var box = Find<CheckBox>(view, name);
+                box.Checked = !box.Checked;
+            }
+
+            Find<Button>(view, "btnDefaultRDK").PerformClick();
+
+            Assert.Equal(new object[] { null, true, -1, true, true, false, true, true, false, true, false, 0 },
+                new object[] { NethookMain.PROJECT_FILE_NAME, NethookMain.USE_NCI, NethookMain.FORCE_UNITS, NethookMain.USE_MASTERCAM_TEMPLATE,
+                    NethookMain.WINDOWS_HIDE, NethookMain.AUTOSAVE_ON_CLOSE, NethookMain.LOAD_PART, NethookMain.LOAD_CUTTERS,
+                    NethookMain.INVERT_TOOLZ, NethookMain.SPLIT_PROJTOOLS, NethookMain.SPLIT_PROJPROGRAMS, NethookMain.UPDATE_LEVEL });
+            foreach (var box in Boxes)
+            {
+                Assert.Equal(box.Value(), Find<CheckBox>(view, box.Key).Checked);
+            }
+            Assert.Equal(0, Find<ComboBox>(view, "cmbUpdateLevel").SelectedIndex);
+            Assert.True(Find<RadioButton>(view, "radNCI").Checked);
+            Assert.True(Find<RadioButton>(view, "radUnitsAuto").Checked);
+            Assert.Equal(Derived, Find<Label>(view, "lblProjectRDK").Text);
         }
 
         [Fact]
