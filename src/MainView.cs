@@ -227,6 +227,7 @@ namespace WeltaTo.Views
             {
                 NethookMain.PROJECT_FILE_NAME = openFileDialog1.FileName;
             }
+            openFileDialog1.Dispose();
 
             // If the dialog is cancelled, PROJECT_FILE_NAME is left unchanged. The label is
             // refreshed either way.
