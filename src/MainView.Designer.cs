@@ -41,7 +41,7 @@ namespace WeltaTo.Views
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.chkMcamTemplate = new System.Windows.Forms.CheckBox();
             this.chkAutoSave = new System.Windows.Forms.CheckBox();
-            this.btnLog = new System.Windows.Forms.Button();
+            this.btnHelp = new System.Windows.Forms.Button();
             this.lblRoboDKinstall = new System.Windows.Forms.Label();
             this.lblNotify1 = new System.Windows.Forms.Label();
             this.btnSelectRDK = new System.Windows.Forms.Button();
@@ -192,15 +192,15 @@ namespace WeltaTo.Views
             this.chkAutoSave.UseVisualStyleBackColor = true;
             this.chkAutoSave.CheckedChanged += new System.EventHandler(this.chkAutoSave_CheckedChanged);
             // 
-            // btnLog
+            // btnHelp
             // 
-            this.btnLog.Location = new System.Drawing.Point(238, 292);
-            this.btnLog.Name = "btnLog";
-            this.btnLog.Size = new System.Drawing.Size(75, 23);
-            this.btnLog.TabIndex = 14;
-            this.btnLog.Text = "Help";
-            this.btnLog.UseVisualStyleBackColor = true;
-            this.btnLog.Click += new System.EventHandler(this.btnLog_Click);
+            this.btnHelp.Location = new System.Drawing.Point(238, 292);
+            this.btnHelp.Name = "btnHelp";
+            this.btnHelp.Size = new System.Drawing.Size(75, 23);
+            this.btnHelp.TabIndex = 14;
+            this.btnHelp.Text = "Help";
+            this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
             // 
             // lblRoboDKinstall
             // 
@@ -333,7 +333,7 @@ namespace WeltaTo.Views
             this.Controls.Add(this.btnSelectRDK);
             this.Controls.Add(this.lblNotify1);
             this.Controls.Add(this.lblRoboDKinstall);
-            this.Controls.Add(this.btnLog);
+            this.Controls.Add(this.btnHelp);
             this.Controls.Add(this.chkAutoSave);
             this.Controls.Add(this.chkMcamTemplate);
             this.Controls.Add(this.groupBox2);
@@ -370,7 +370,7 @@ namespace WeltaTo.Views
         private System.Windows.Forms.CheckBox chkMcamTemplate;
         private System.Windows.Forms.RadioButton radUnitsAuto;
         private System.Windows.Forms.CheckBox chkAutoSave;
-        private System.Windows.Forms.Button btnLog;
+        private System.Windows.Forms.Button btnHelp;
         private System.Windows.Forms.Label lblRoboDKinstall;
         private System.Windows.Forms.Label lblNotify1;
         private System.Windows.Forms.Button btnSelectRDK;

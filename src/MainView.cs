@@ -176,7 +176,7 @@ namespace WeltaTo.Views
             }
         }
 
-        private void btnLog_Click(object sender, EventArgs e)
+        private void btnHelp_Click(object sender, EventArgs e)
         {
             // A URL passed to Process.Start opens in the default browser on .NET Framework.
             Process.Start("https://plugin-docs.example/doc/en/Plugin-Mastercam.html");
