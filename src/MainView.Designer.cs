@@ -345,7 +345,7 @@ namespace WeltaTo.Views
             this.KeyPreview = true;
             this.MinimumSize = new System.Drawing.Size(450, 340);
             this.Name = "MainView";
-            this.Load += new System.EventHandler(this.MainView_Load_1);
+            this.Load += new System.EventHandler(this.MainView_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainView_KeyDown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -23,7 +23,7 @@ namespace WeltaTo.Views
             Close();
         }
 
-        private void MainView_Load_1(object sender, EventArgs e)
+        private void MainView_Load(object sender, EventArgs e)
         {
             this.Text = "AltaVo for Mastercam - Project settings";
 
