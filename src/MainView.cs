@@ -171,8 +171,7 @@ namespace WeltaTo.Views
             if ((e.KeyCode == Keys.L) && e.Control)
             {
                 // Log entries are shown one per line.
-                var message_text = String.Join("\n", NethookMain.LOG);
-                DialogManager.OK("AltaVo for Mastercam log:\n" + message_text, "AltaVo log");
+                DialogManager.OK("AltaVo for Mastercam log:\n" + String.Join("\n", NethookMain.LOG), "AltaVo log");
             }
         }
 
